@@ -43,7 +43,13 @@ namespace Client.Model.Example
             }
 
             LoginInfo login = new LoginInfo { UserID = registration.UserID, Password = registration.Password };
-            Console.WriteLine("UserLogin: " + ServiceAPI.UserLogin(login) + ", days left " + login.LastDayCount + ", login " + login.LoginCount);
+            EnumServiceAPIResult loggedIn = ServiceAPI.UserLogin(login);
+            Console.WriteLine("UserLogin: " + loggedIn + ", days left " + login.LastDayCount + ", login " + login.LoginCount);
+            if (loggedIn != EnumServiceAPIResult.Normal && loggedIn != EnumServiceAPIResult.UserIsTrial)
+            {
+                ServiceAPI.UserLogout();
+                return 1;
+            }
 
             PatientInfo first = new PatientInfo { Name = "张三", Sex = Sex.Male, TelNumber = "13800000001", Birthday = new DateTime(1975, 6, 1), Note = "高血压" };
             PatientInfo second = new PatientInfo { Name = "李四", Sex = Sex.Famale, TelNumber = "13800000002", Birthday = new DateTime(1988, 2, 3) };

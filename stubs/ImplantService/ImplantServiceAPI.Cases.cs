@@ -56,7 +56,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             if (clinic.FindPatient(info.PatientID) == null)
             {
@@ -92,6 +92,10 @@ namespace ImplantService
                 clinic.Images.Remove(dropped);
             }
             info.ImageList = images;
+            foreach (CaseImplantInfo item in ImplantItems(info))
+            {
+                item.ID = clinic.NextID("implant item");
+            }
 
             if (index < 0)
             {
@@ -109,7 +113,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             int caseID = info.ID;
             CaseInfo stored = clinic.Cases.Find(c => c.ID == caseID);
@@ -126,7 +130,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             CaseImage image;
             if (!clinic.Images.TryGetValue(info.ID, out image))
@@ -142,7 +146,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             int caseID = info.CaseID;
             if (clinic.Cases.RemoveAll(c => c.ID == caseID) == 0)
@@ -161,7 +165,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             info.CaseSummaryInfoList = PatientCases(clinic, info.PatientID).Select(c => new CaseSummaryInfo
             {
@@ -183,7 +187,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             DateTime date = info.Date.Date;
             info.TeethInfoList = PatientCases(clinic, info.PatientID).Where(c => c.Date.Date <= date).SelectMany(CaseTeeth).ToList();
@@ -198,7 +202,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             List<CaseInfo> cases = PatientCases(clinic, info.PatientID);
             info.TeethInfoList = cases.SelectMany(CaseTeeth).ToList();
@@ -280,7 +284,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             List<MainFramePatientInfo> rows = new List<MainFramePatientInfo>();
             foreach (PatientInfo patient in clinic.Patients)
@@ -329,7 +333,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             if (clinic.FindPatient(info.PatientID) == null)
             {

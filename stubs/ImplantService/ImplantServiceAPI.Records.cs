@@ -46,7 +46,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(patient.ClinicID, out clinic))
             {
-                return Answer(patient.ClinicID, Result.UserNotLogin);
+                return Refuse(patient.ClinicID, clinic);
             }
             patient.ID = clinic.NextID("patient");
             clinic.Patients.Add(patient);
@@ -58,7 +58,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(patient.ClinicID, out clinic))
             {
-                return Answer(patient.ClinicID, Result.UserNotLogin);
+                return Refuse(patient.ClinicID, clinic);
             }
             int id = patient.ID;
             int index = clinic.Patients.FindIndex(p => p.ID == id);
@@ -75,7 +75,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(patient.ClinicID, out clinic))
             {
-                return Answer(patient.ClinicID, Result.UserNotLogin);
+                return Refuse(patient.ClinicID, clinic);
             }
             List<PatientInfo> sameName = clinic.Patients.Where(p => p.ID != patient.ID && p.Name == patient.Name).ToList();
             if (sameName.Any(p => p.Tel == patient.Tel))
@@ -90,7 +90,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(finder.ClinicID, out clinic))
             {
-                return Answer(finder.ClinicID, Result.UserNotLogin);
+                return Refuse(finder.ClinicID, clinic);
             }
             string name = finder.Name, tel = finder.Tel, desp = finder.Desp;
             Func<PatientInfo, object> key;
@@ -120,7 +120,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(implant.ClinicID, out clinic))
             {
-                return Answer(implant.ClinicID, Result.UserNotLogin);
+                return Refuse(implant.ClinicID, clinic);
             }
             implant.ID = clinic.NextID("implant");
             clinic.Implants.Add(implant);
@@ -132,7 +132,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(implant.ClinicID, out clinic))
             {
-                return Answer(implant.ClinicID, Result.UserNotLogin);
+                return Refuse(implant.ClinicID, clinic);
             }
             int index = clinic.Implants.FindIndex(i => i.ID == implant.ID);
             if (index < 0)
@@ -148,7 +148,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(implant.ClinicID, out clinic))
             {
-                return Answer(implant.ClinicID, Result.UserNotLogin);
+                return Refuse(implant.ClinicID, clinic);
             }
             bool removed = clinic.Implants.RemoveAll(i => i.ID == implant.ID) > 0;
             return Answer(implant.ClinicID, removed ? Result.Normal : Result.ImplantNotExist, "implant " + implant.ID);
@@ -159,7 +159,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(finder.ClinicID, out clinic))
             {
-                return Answer(finder.ClinicID, Result.UserNotLogin);
+                return Refuse(finder.ClinicID, clinic);
             }
             ImplantFinder f = finder;
             Func<ImplantInfo, object> key;
@@ -194,7 +194,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             info.ClinicName = clinic.ClinicName;
             info.Tel = clinic.Tel;
@@ -207,7 +207,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             clinic.ClinicName = info.ClinicName;
             clinic.Tel = info.Tel;
@@ -218,6 +218,11 @@ namespace ImplantService
         public APIResult MasterCheckClinic(ref MasterCheckClinicInfo clinicInfo)
         {
             MasterCheckClinicInfo info = clinicInfo;
+            Clinic clinic;
+            if (!TryGetClinic(info.ClinicID, out clinic))
+            {
+                return Refuse(info.ClinicID, clinic);
+            }
             info.IsExist = _clinics.Values.Any(c => c.User != info.ClinicID && c.ClinicName == info.ClinicName);
             return Answer(info.ClinicID, Result.Normal, "exists " + info.IsExist);
         }
@@ -227,7 +232,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(masterDoctor.ClinicID, out clinic))
             {
-                return Answer(masterDoctor.ClinicID, Result.UserNotLogin);
+                return Refuse(masterDoctor.ClinicID, clinic);
             }
             string name = masterDoctor.Name;
             if (clinic.Doctors.Any(d => d.Name == name))
@@ -244,7 +249,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(masterDoctor.ClinicID, out clinic))
             {
-                return Answer(masterDoctor.ClinicID, Result.UserNotLogin);
+                return Refuse(masterDoctor.ClinicID, clinic);
             }
             int index = clinic.Doctors.FindIndex(d => d.ID == masterDoctor.ID);
             if (index < 0)
@@ -260,7 +265,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(masterDoctor.ClinicID, out clinic))
             {
-                return Answer(masterDoctor.ClinicID, Result.UserNotLogin);
+                return Refuse(masterDoctor.ClinicID, clinic);
             }
             bool removed = clinic.Doctors.RemoveAll(d => d.ID == masterDoctor.ID) > 0;
             return Answer(masterDoctor.ClinicID, removed ? Result.Normal : Result.DoctorNotExist, "doctor " + masterDoctor.ID);
@@ -271,7 +276,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(finder.ClinicID, out clinic))
             {
-                return Answer(finder.ClinicID, Result.UserNotLogin);
+                return Refuse(finder.ClinicID, clinic);
             }
             finder.OutDoctorList = clinic.Doctors.OrderBy(d => d.ID).ToList();
             return Answer(finder.ClinicID, Result.Normal);
@@ -282,7 +287,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(masterCaseResume.ClinicID, out clinic))
             {
-                return Answer(masterCaseResume.ClinicID, Result.UserNotLogin);
+                return Refuse(masterCaseResume.ClinicID, clinic);
             }
             string title = masterCaseResume.Title;
             if (clinic.CaseResumes.Any(r => r.Title == title))
@@ -299,7 +304,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(masterCaseResume.ClinicID, out clinic))
             {
-                return Answer(masterCaseResume.ClinicID, Result.UserNotLogin);
+                return Refuse(masterCaseResume.ClinicID, clinic);
             }
             int index = clinic.CaseResumes.FindIndex(r => r.ID == masterCaseResume.ID);
             if (index < 0)
@@ -315,7 +320,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(masterCaseResume.ClinicID, out clinic))
             {
-                return Answer(masterCaseResume.ClinicID, Result.UserNotLogin);
+                return Refuse(masterCaseResume.ClinicID, clinic);
             }
             bool removed = clinic.CaseResumes.RemoveAll(r => r.ID == masterCaseResume.ID) > 0;
             return Answer(masterCaseResume.ClinicID, removed ? Result.Normal : Result.ImplantSumrayNotExist, "item " + masterCaseResume.ID);
@@ -326,7 +331,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(finder.ClinicID, out clinic))
             {
-                return Answer(finder.ClinicID, Result.UserNotLogin);
+                return Refuse(finder.ClinicID, clinic);
             }
             finder.OutCaseResumeList = clinic.CaseResumes.OrderBy(r => r.ID).ToList();
             return Answer(finder.ClinicID, Result.Normal);
@@ -337,7 +342,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             info.ClinicName = clinic.ClinicName;
             info.Tel = clinic.Tel;

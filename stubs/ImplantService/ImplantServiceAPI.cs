@@ -42,10 +42,25 @@ namespace ImplantService
             return new APIResult { APIFunReturn = (int)result };
         }
 
-        private bool TryGetClinic(string clinicID, out Clinic clinic)
+        private bool TryFindClinic(string clinicID, out Clinic clinic)
         {
             clinic = null;
             return clinicID != null && _clinics.TryGetValue(clinicID, out clinic);
+        }
+
+        /// <summary>
+        /// The clinic whose data a call reads or changes: false when it is unknown, or known
+        /// (clinic set) but its trial has ended.
+        /// </summary>
+        private bool TryGetClinic(string clinicID, out Clinic clinic)
+        {
+            return TryFindClinic(clinicID, out clinic) && TrialDaysLeft(clinic) > 0;
+        }
+
+        /// <summary>The answer to a data call that TryGetClinic refused.</summary>
+        private static APIResult Refuse(string clinicID, Clinic clinic, [CallerMemberName] string operation = null)
+        {
+            return Answer(clinicID, clinic == null ? Result.UserNotLogin : Result.UserTrialEnd, null, operation);
         }
 
         private int TrialDaysLeft(Clinic clinic)
@@ -82,7 +97,7 @@ namespace ImplantService
         public APIResult UserLogin(ref UserInfo userInfo)
         {
             Clinic clinic;
-            if (!TryGetClinic(userInfo.User, out clinic))
+            if (!TryFindClinic(userInfo.User, out clinic))
             {
                 return Answer(userInfo.User, Result.UserNotExist);
             }
@@ -100,7 +115,7 @@ namespace ImplantService
         public APIResult ChangePassword(UserChangePassword changeInfo)
         {
             Clinic clinic;
-            if (!TryGetClinic(changeInfo.User, out clinic))
+            if (!TryFindClinic(changeInfo.User, out clinic))
             {
                 return Answer(changeInfo.User, Result.UserNotExist);
             }
@@ -115,7 +130,7 @@ namespace ImplantService
         public APIResult GetPasswordToEmail(ref UserInfo userInfo)
         {
             Clinic clinic;
-            if (!TryGetClinic(userInfo.User, out clinic))
+            if (!TryFindClinic(userInfo.User, out clinic))
             {
                 return Answer(userInfo.User, Result.UserNotExist);
             }
@@ -153,7 +168,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(patient.ClinicID, out clinic))
             {
-                return Answer(patient.ClinicID, Result.UserNotLogin);
+                return Refuse(patient.ClinicID, clinic);
             }
             if (clinic.FindPatient(patient.ID) == null)
             {
@@ -167,7 +182,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(patient.ClinicID, out clinic))
             {
-                return Answer(patient.ClinicID, Result.UserNotLogin);
+                return Refuse(patient.ClinicID, clinic);
             }
             clinic.LockedPatients.Remove(patient.ID);
             return Answer(patient.ClinicID, Result.Normal);
@@ -178,7 +193,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(patient.ClinicID, out clinic))
             {
-                return Answer(patient.ClinicID, Result.UserNotLogin);
+                return Refuse(patient.ClinicID, clinic);
             }
             patient.IsLocked = clinic.LockedPatients.Contains(patient.ID);
             return Answer(patient.ClinicID, Result.Normal);
@@ -189,7 +204,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             info.LockPatientList = clinic.Patients.Where(p => clinic.LockedPatients.Contains(p.ID)).ToList();
             return Answer(info.ClinicID, Result.Normal);
@@ -200,7 +215,7 @@ namespace ImplantService
             Clinic clinic;
             if (!TryGetClinic(info.ClinicID, out clinic))
             {
-                return Answer(info.ClinicID, Result.UserNotLogin);
+                return Refuse(info.ClinicID, clinic);
             }
             foreach (PatientInfo patient in info.LockPatientList ?? new List<PatientInfo>())
             {
@@ -221,7 +236,7 @@ namespace ImplantService
         public APIResult GetMainFrameNotifyInfo(ref MainFrameNotifyMsg info)
         {
             Clinic clinic;
-            if (!TryGetClinic(info.ClinicID, out clinic))
+            if (!TryFindClinic(info.ClinicID, out clinic))
             {
                 return Answer(info.ClinicID, Result.UserNotLogin);
             }
@@ -247,7 +262,7 @@ namespace ImplantService
         public APIResult MobileUserPay(ref PayInfo pay)
         {
             Clinic clinic;
-            if (!TryGetClinic(pay.ClinicID, out clinic))
+            if (!TryFindClinic(pay.ClinicID, out clinic))
             {
                 return Answer(pay.ClinicID, Result.UserNotLogin);
             }

@@ -97,6 +97,7 @@ namespace Client.Model.Tests
             Assert.Equal(Tuple.Create("王医生", "按时复诊", TreamentInterval.OneMonth), Tuple.Create(read.DoctorName, read.MedicalAdvice, read.NextTreatmentInterval));
 
             CaseImplantItemEx item = Assert.Single(read.ImplantsList);
+            Assert.Equal(1, item.ID);
             Assert.Equal("左上6 ImplantBody", item.ToothInfo.Position.MergedText + " " + item.ToothInfo.State);
             Assert.Equal(implant.PureInfo.ImplantText, item.PureInfo.ImplantText);
             Assert.Equal(implant.PureInfo.BodyInfo, item.PureInfo.BodyInfo);
